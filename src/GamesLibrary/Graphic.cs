@@ -1,0 +1,6 @@
+namespace GamesLibrary
+{
+    public class Graphic
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GamesLibrary.Map
+{
+    public class MapTile : MapNode
+    {
+    }
+}
