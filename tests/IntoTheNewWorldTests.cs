@@ -3,7 +3,7 @@ using IntoTheNewWorld;
 using Microsoft.Xna.Framework;
 using Xunit;
 
-public class JobTests
+public class IntoTheNewWorldTests
 {
     [Fact]
     public void mapObjectKeepsItsValues()
